@@ -90,6 +90,11 @@ namespace VistaCustomizer
     }
   }
 
+  // A Vista command-link button with an empty note.
+  public class CommandLink : NoteButton
+  {
+  }
+
   public class WinReg
   {
     // Performance
@@ -414,7 +419,7 @@ namespace VistaCustomizer
           }
         }
 
-        reg.data = (string)registrykey.GetValue(reg.name, "none");
+        reg.data = (string)registrykey.GetValue(reg.name, reg.data);
         registrykey.Close();
       }
       catch
@@ -460,7 +465,7 @@ namespace VistaCustomizer
       }
     }
 
-    private static void GetData(ref RegBinary reg, bool Local)
+    internal static void GetData(ref RegBinary reg, bool Local)
     {
       try
       {

@@ -1402,7 +1402,6 @@ namespace VistaCustomizer {
             // startTabPage
             // 
             this.startTabPage.Controls.Add(this.startupControl);
-            this.startTabPage.ImageKey = "start.png";
             this.startTabPage.Location = new System.Drawing.Point(4, 22);
             this.startTabPage.Name = "startTabPage";
             this.startTabPage.Size = new System.Drawing.Size(531, 417);

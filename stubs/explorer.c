@@ -1,0 +1,11 @@
+/* Stand-in for the Windows shell, explorer.exe: a process named explorer that waits until it is
+   ended, as the icon cache rebuild ends it. */
+#include <stdio.h>
+#include <unistd.h>
+
+int main(void)
+{
+  fprintf(stderr, "explorer: running as process %d\n", (int)getpid());
+  for (;;)
+    pause();
+}
