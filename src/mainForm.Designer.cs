@@ -1166,6 +1166,7 @@ namespace VistaCustomizer {
             this.mainTabControl.Controls.Add(this.startTabPage);
             this.mainTabControl.Controls.Add(this.toolTabPage);
             this.mainTabControl.Controls.Add(this.restoreTabPage);
+            this.mainTabControl.ItemSize = new System.Drawing.Size(42, 21);
             this.mainTabControl.Location = new System.Drawing.Point(130, 23);
             this.mainTabControl.Multiline = true;
             this.mainTabControl.Name = "mainTabControl";

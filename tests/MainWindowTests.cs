@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -57,6 +58,18 @@ namespace VistaCustomizer.Tests {
                 LinkLabel link = Get<LinkLabel>(links[i]);
                 onLinkClicked.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
                 Assert.AreEqual(pages[i], tabs.SelectedTab.Name, links[i]);
+            }
+        }
+
+        [Test]
+        public void EachPagesOwnTabsShowBelowTheTitleBar() {
+            Open();
+            PictureBox bar = Get<PictureBox>("barPictureBox");
+            int barBottom = bar.RectangleToScreen(bar.ClientRectangle).Bottom;
+            foreach (string name in new[] { "infoTabControl", "perTabControl", "sysTbControl", "vistaTabControl", "startupControl", "toolTabControl", "restoreTabControl" }) {
+                TabControl tabs = Reach<TabControl>(name);
+                Rectangle header = tabs.RectangleToScreen(tabs.GetTabRect(0));
+                Assert.Greater(header.Top + header.Height / 2, barBottom, name);
             }
         }
     }
