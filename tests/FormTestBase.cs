@@ -102,6 +102,12 @@ namespace VistaCustomizer.Tests {
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        protected static void Write(RegistryKey hive, string path, string name, object value) {
+            using (RegistryKey key = hive.CreateSubKey(path)) {
+                key.SetValue(name, value);
+            }
+        }
+
         protected static object ReadValue(RegistryKey hive, string path, string name) {
             using (RegistryKey key = hive.OpenSubKey(path)) {
                 return key == null ? null : key.GetValue(name);

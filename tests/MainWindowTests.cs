@@ -40,9 +40,7 @@ namespace VistaCustomizer.Tests {
             key.CopyTo(id, 52);
             id[51] = 0xFF;
             id[67] = 0xFF;
-            using (RegistryKey reg = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion")) {
-                reg.SetValue("DigitalProductId", id, RegistryValueKind.Binary);
-            }
+            Write(Registry.LocalMachine, @"SOFTWARE\Microsoft\Windows NT\CurrentVersion", "DigitalProductId", id);
             Open();
             Assert.AreEqual("QRTVW-XY234-6789B-CDFGH-JKMPB", Get<TextBox>("serialTextBox").Text);
         }

@@ -29,12 +29,6 @@ namespace VistaCustomizer.Tests {
             return (int)Get<NumericUpDown>(name).Value;
         }
 
-        static void Write(RegistryKey hive, string path, string name, object value) {
-            using (RegistryKey key = hive.CreateSubKey(path)) {
-                key.SetValue(name, value);
-            }
-        }
-
         [Test]
         public void PerformanceApplyWritesTheRegistryAndShowsAgainAfterRestart() {
             Open();

@@ -28,9 +28,8 @@ namespace VistaCustomizer.Tests {
         [SetUp]
         public void WriteEntries() {
             for (int list = 0; list < lists.Length; list++) {
-                using (RegistryKey key = Hive(list).CreateSubKey(keys[list])) {
-                    key.SetValue(prefixes[list] + "1", PathOf(prefixes[list] + "1"));
-                    key.SetValue(prefixes[list] + "2", PathOf(prefixes[list] + "2"));
+                foreach (string name in Initial(list)) {
+                    Write(Hive(list), keys[list], name, PathOf(name));
                 }
             }
             Open();
