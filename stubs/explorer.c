@@ -1,5 +1,5 @@
 /* Stand-in for the Windows shell, explorer.exe: a process named explorer that waits until it is
-   ended, as the icon cache rebuild ends it. */
+   ended, as the icon cache rebuild ends it; launch.sh starts it again, as Windows does. */
 #include <stdio.h>
 #include <unistd.h>
 
