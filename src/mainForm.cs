@@ -530,10 +530,12 @@ namespace VistaCustomizer {
         private void resetCommandLink_Click(object sender, EventArgs e) {
             // ServiceController accepts a display name as well as a service name. Stop is followed
             // by WaitForStatus(Stopped) because Start on a service that is still stopping throws
-            // InvalidOperationException. The wait has no timeout and blocks the UI thread until
-            // the service stops.
+            // InvalidOperationException, as does Stop on a service already stopped. The wait has no
+            // timeout and blocks the UI thread until the service stops.
             ServiceController controller = new ServiceController("Desktop Window Manager Session Manager", ".");
-            controller.Stop();
+            if (controller.Status != ServiceControllerStatus.Stopped) {
+                controller.Stop();
+            }
             controller.WaitForStatus(ServiceControllerStatus.Stopped);
             controller.Start();
         }
@@ -680,9 +682,7 @@ namespace VistaCustomizer {
         }
 
         /// <summary>
-        /// Moves the selected machine-wide entry from Run into the startup_local parking key. It
-        /// uses the shared selectedName/selectedPath, last written by whichever list fired
-        /// SelectedIndexChanged with a row selected.
+        /// Moves the selected machine-wide entry from Run into the startup_local parking key.
         /// </summary>
         private void delbutton_Click(object sender, EventArgs e) {
             try {
@@ -694,17 +694,16 @@ namespace VistaCustomizer {
                     return;
                 } else {
                     item = new ListViewItem();
-                    item.Text = selectedName;
-                    item.SubItems.Add(selectedPath);
-                    item.SubItems[0].Name = selectedPath;
+                    item.Text = this.localListView.SelectedItems[0].Text;
+                    item.SubItems.Add(this.localListView.SelectedItems[0].SubItems[0].Name);
+                    item.SubItems[0].Name = this.localListView.SelectedItems[0].SubItems[0].Name;
                     this.localtmplistView.Items.Add(item);
                     this.localListView.SelectedItems[0].Remove();
                     this.localListView.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
                     this.localtmplistView.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
 
                     // The list views are changed before the registry is touched. If a registry
-                    // call throws, the exception only goes to the console, and the lists no longer
-                    // match the registry.
+                    // call throws, its message is shown, and the lists no longer match the registry.
                     RegistryKey regkey = Registry.LocalMachine.CreateSubKey(lpath);
                     // Passing false makes a missing value a no-op instead of an exception.
                     regkey.DeleteValue(item.Text, false);
@@ -715,7 +714,7 @@ namespace VistaCustomizer {
                     regkey.Close();
                 }
             } catch (Exception ex) {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -733,9 +732,9 @@ namespace VistaCustomizer {
                     string lspath = @"SOFTWARE\Vista Customizer\startup_local";
                     
                     item = new ListViewItem();
-                    item.Text = selectedName;
-                    item.SubItems.Add(selectedPath);
-                    item.SubItems[0].Name = selectedPath;
+                    item.Text = this.localtmplistView.SelectedItems[0].Text;
+                    item.SubItems.Add(this.localtmplistView.SelectedItems[0].SubItems[0].Name);
+                    item.SubItems[0].Name = this.localtmplistView.SelectedItems[0].SubItems[0].Name;
                     this.localListView.Items.Add(item);
                     this.localtmplistView.SelectedItems[0].Remove();
                     this.localtmplistView.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
@@ -750,7 +749,7 @@ namespace VistaCustomizer {
                     regkey.Close();
                 }
             } catch (Exception ex) {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
         private string selectedPath;//ファイルのパス
@@ -784,7 +783,7 @@ namespace VistaCustomizer {
                     return;
                 } else {
                     RegistryKey regkey = Registry.LocalMachine.CreateSubKey(lpath);
-                    regkey.DeleteValue(this.selectedName, false);
+                    regkey.DeleteValue(this.localListView.SelectedItems[0].Text, false);
                     regkey.Close();
                     this.localListView.SelectedItems[0].Remove();
                 }
@@ -803,7 +802,7 @@ namespace VistaCustomizer {
                     return;
                 } else {
                     RegistryKey regkey = Registry.LocalMachine.CreateSubKey(lpath);
-                    regkey.DeleteValue(this.selectedName, false);
+                    regkey.DeleteValue(this.localtmplistView.SelectedItems[0].Text, false);
                     regkey.Close();
                     this.localtmplistView.SelectedItems[0].Remove();
                 }
@@ -840,9 +839,9 @@ namespace VistaCustomizer {
                     return;
                 } else {
                     item = new ListViewItem();
-                    item.Text = this.selectedName;
-                    item.SubItems.Add(this.selectedPath);
-                    item.SubItems[0].Name = this.selectedPath;
+                    item.Text = this.currenttmplistView.SelectedItems[0].Text;
+                    item.SubItems.Add(this.currenttmplistView.SelectedItems[0].SubItems[0].Name);
+                    item.SubItems[0].Name = this.currenttmplistView.SelectedItems[0].SubItems[0].Name;
 
                     this.currentreglistView.Items.Add(item);
                     this.currenttmplistView.SelectedItems[0].Remove();
@@ -858,7 +857,7 @@ namespace VistaCustomizer {
                     regkey.Close();
                 }
             } catch (Exception ex) {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -877,9 +876,9 @@ namespace VistaCustomizer {
                 } else {
                     item = new ListViewItem();
 
-                    item.Text = this.selectedName;
-                    item.SubItems.Add(this.selectedPath);
-                    item.SubItems[0].Name = this.selectedPath;
+                    item.Text = this.currentreglistView.SelectedItems[0].Text;
+                    item.SubItems.Add(this.currentreglistView.SelectedItems[0].SubItems[0].Name);
+                    item.SubItems[0].Name = this.currentreglistView.SelectedItems[0].SubItems[0].Name;
 
                     this.currenttmplistView.Items.Add(item);
                     this.currentreglistView.SelectedItems[0].Remove();
@@ -895,7 +894,7 @@ namespace VistaCustomizer {
                     regkey.Close();
                 }
             } catch (Exception ex) {
-                Console.WriteLine(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -909,7 +908,7 @@ namespace VistaCustomizer {
                     return;
                 } else {
                     RegistryKey regkey = Registry.CurrentUser.CreateSubKey(lpath);
-                    regkey.DeleteValue(this.selectedName, false);
+                    regkey.DeleteValue(this.currentreglistView.SelectedItems[0].Text, false);
                     regkey.Close();
                     this.currentreglistView.SelectedItems[0].Remove();
                 }
@@ -925,7 +924,7 @@ namespace VistaCustomizer {
                     return;
                 } else {
                     RegistryKey regkey = Registry.LocalMachine.CreateSubKey(lpath);
-                    regkey.DeleteValue(this.selectedName, false);
+                    regkey.DeleteValue(this.currenttmplistView.SelectedItems[0].Text, false);
                     regkey.Close();
                     this.currenttmplistView.SelectedItems[0].Remove();
                 }

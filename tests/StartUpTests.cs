@@ -82,6 +82,8 @@ namespace VistaCustomizer.Tests {
             ListViewItem row = Reach<ListView>(lists[from]).Items[1];
             string moved = row.Text;
             row.Selected = true;
+            // A row picked afterwards in another list does not change what the button acts on.
+            Reach<ListView>(lists[(from + 1) % lists.Length]).Items[0].Selected = true;
             Click(button);
 
             List<string>[] expected = new List<string>[lists.Length];

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.ServiceProcess;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -80,11 +81,17 @@ namespace VistaCustomizer.Tests {
             CollectionAssert.AreEqual(new[] { call }, Reported(1));
         }
 
-        [Test]
-        public void RestartDesktopWindowManagerStopsAndStartsTheService() {
+        // A service already stopped, as by another program, is not stopped again.
+        [TestCase(false, new[] { "Stop", "WaitForStatus Stopped", "Start" })]
+        [TestCase(true, new[] { "WaitForStatus Stopped", "Start" })]
+        public void RestartDesktopWindowManagerStopsAndStartsTheService(bool stoppedBefore, string[] calls) {
+            string service = "Desktop Window Manager Session Manager";
+            if (stoppedBefore) {
+                new ServiceController(service, ".").Stop();
+                File.WriteAllText(log, "");
+            }
             Click("resetCommandLink");
-            string service = "service \"Desktop Window Manager Session Manager\": ";
-            CollectionAssert.AreEqual(new[] { service + "Stop", service + "WaitForStatus Stopped", service + "Start" }, File.ReadAllLines(log));
+            CollectionAssert.AreEqual(Array.ConvertAll(calls, call => "service \"" + service + "\": " + call), File.ReadAllLines(log));
         }
 
         [Test]

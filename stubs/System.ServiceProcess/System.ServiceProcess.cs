@@ -1,7 +1,9 @@
-// Stand-in for System.ServiceProcess, which Mono lacks: a pretend Windows service, running when
-// opened, whose state follows Stop and Start. Each call is written to standard error and, where
+// Stand-in for System.ServiceProcess, which Mono lacks: pretend Windows services, each running
+// until stopped, whose state follows Stop and Start in this process. Stopping a stopped service
+// throws, as the service manager refuses it. Each call is written to standard error and, where
 // STUB_LOG names a file, appended to it.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 
@@ -15,29 +17,42 @@ namespace System.ServiceProcess
 
   public class ServiceController
   {
+    private static Dictionary<string, ServiceControllerStatus> states = new Dictionary<string, ServiceControllerStatus>();
     private string name;
-    private ServiceControllerStatus status = ServiceControllerStatus.Running;
 
     public ServiceController(string name, string machineName)
     {
       this.name = name;
     }
 
+    public ServiceControllerStatus Status
+    {
+      get
+      {
+        ServiceControllerStatus status;
+        return states.TryGetValue(name, out status) ? status : ServiceControllerStatus.Running;
+      }
+    }
+
     public void Stop()
     {
-      status = ServiceControllerStatus.Stopped;
+      if (Status == ServiceControllerStatus.Stopped)
+      {
+        throw new InvalidOperationException("Service " + name + " is not running.");
+      }
+      states[name] = ServiceControllerStatus.Stopped;
       Report("Stop");
     }
 
     public void Start()
     {
-      status = ServiceControllerStatus.Running;
+      states[name] = ServiceControllerStatus.Running;
       Report("Start");
     }
 
     public void WaitForStatus(ServiceControllerStatus desiredStatus)
     {
-      while (status != desiredStatus)
+      while (Status != desiredStatus)
       {
         Thread.Sleep(250);
       }
