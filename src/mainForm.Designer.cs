@@ -33,8 +33,8 @@ namespace VistaCustomizer {
             this.delMonitorCommandLink = new VistaCustomizer.CommandLink();
             this.addMonitorCommandLink = new VistaCustomizer.CommandLink();
             this.terPictureBox = new System.Windows.Forms.PictureBox();
-            this.proGgroupBox = new System.Windows.Forms.GroupBox();
-            this.procaLabel = new System.Windows.Forms.Label();
+            this.processGroupBox = new System.Windows.Forms.GroupBox();
+            this.processCautionLabel = new System.Windows.Forms.Label();
             this.msLabel2 = new System.Windows.Forms.Label();
             this.shutNumericUpDown = new System.Windows.Forms.NumericUpDown();
             this.waitToKillAppTimeoutLabel = new System.Windows.Forms.Label();
@@ -106,7 +106,7 @@ namespace VistaCustomizer {
             this.infolabel = new System.Windows.Forms.Label();
             this.copyrightLabel = new System.Windows.Forms.Label();
             this.softnameLabel = new System.Windows.Forms.Label();
-            this.verPctureBox = new System.Windows.Forms.PictureBox();
+            this.verPictureBox = new System.Windows.Forms.PictureBox();
             this.mainTabControl = new System.Windows.Forms.TabControl();
             this.vistaTabPage = new System.Windows.Forms.TabPage();
             this.vistacancelCommandLink = new VistaCustomizer.CommandLink();
@@ -143,7 +143,7 @@ namespace VistaCustomizer {
             this.localListView = new System.Windows.Forms.ListView();
             this.namecolumnHeader = new System.Windows.Forms.ColumnHeader();
             this.pathcolumnHeader = new System.Windows.Forms.ColumnHeader();
-            this.urrentTabPage = new System.Windows.Forms.TabPage();
+            this.currentTabPage = new System.Windows.Forms.TabPage();
             this.currentreglabel = new System.Windows.Forms.Label();
             this.currenttmplabel = new System.Windows.Forms.Label();
             this.currenttmpcommandLink = new VistaCustomizer.CommandLink();
@@ -182,14 +182,14 @@ namespace VistaCustomizer {
             this.vistaLinkLabel = new System.Windows.Forms.LinkLabel();
             this.startLinkLabel = new System.Windows.Forms.LinkLabel();
             this.toolLinkLabel = new System.Windows.Forms.LinkLabel();
-            this.resetlinkLabel = new System.Windows.Forms.LinkLabel();
+            this.restoreLinkLabel = new System.Windows.Forms.LinkLabel();
             this.backpictureBox = new System.Windows.Forms.PictureBox();
             this.SystemTabPage.SuspendLayout();
             this.sysTbControl.SuspendLayout();
             this.sysTabPage1.SuspendLayout();
             this.monitorGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.terPictureBox)).BeginInit();
-            this.proGgroupBox.SuspendLayout();
+            this.processGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.shutNumericUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hungNumericUpDown)).BeginInit();
             this.powertabPage.SuspendLayout();
@@ -214,7 +214,7 @@ namespace VistaCustomizer {
             this.infoTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pcPictureBox)).BeginInit();
             this.verTabPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.verPctureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.verPictureBox)).BeginInit();
             this.mainTabControl.SuspendLayout();
             this.vistaTabPage.SuspendLayout();
             this.vistaTabControl.SuspendLayout();
@@ -228,7 +228,7 @@ namespace VistaCustomizer {
             this.startTabPage.SuspendLayout();
             this.startupControl.SuspendLayout();
             this.localTabPage.SuspendLayout();
-            this.urrentTabPage.SuspendLayout();
+            this.currentTabPage.SuspendLayout();
             this.toolTabPage.SuspendLayout();
             this.toolTabControl.SuspendLayout();
             this.toolTabPage1.SuspendLayout();
@@ -293,7 +293,7 @@ namespace VistaCustomizer {
             // 
             this.sysTabPage1.Controls.Add(this.monitorGroupBox);
             this.sysTabPage1.Controls.Add(this.terPictureBox);
-            this.sysTabPage1.Controls.Add(this.proGgroupBox);
+            this.sysTabPage1.Controls.Add(this.processGroupBox);
             this.sysTabPage1.Location = new System.Drawing.Point(4, 22);
             this.sysTabPage1.Name = "sysTabPage1";
             this.sysTabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -345,32 +345,32 @@ namespace VistaCustomizer {
             this.terPictureBox.TabIndex = 2;
             this.terPictureBox.TabStop = false;
             // 
-            // proGgroupBox
+            // processGroupBox
             // 
-            this.proGgroupBox.Controls.Add(this.procaLabel);
-            this.proGgroupBox.Controls.Add(this.msLabel2);
-            this.proGgroupBox.Controls.Add(this.shutNumericUpDown);
-            this.proGgroupBox.Controls.Add(this.waitToKillAppTimeoutLabel);
-            this.proGgroupBox.Controls.Add(this.msLabel);
-            this.proGgroupBox.Controls.Add(this.hungNumericUpDown);
-            this.proGgroupBox.Controls.Add(this.hungAppTimeoutLabel);
-            this.proGgroupBox.Controls.Add(this.autoEndCheckBox);
-            this.proGgroupBox.Location = new System.Drawing.Point(17, 67);
-            this.proGgroupBox.Name = "proGgroupBox";
-            this.proGgroupBox.Size = new System.Drawing.Size(467, 142);
-            this.proGgroupBox.TabIndex = 1;
-            this.proGgroupBox.TabStop = false;
-            this.proGgroupBox.Text = "Process";
+            this.processGroupBox.Controls.Add(this.processCautionLabel);
+            this.processGroupBox.Controls.Add(this.msLabel2);
+            this.processGroupBox.Controls.Add(this.shutNumericUpDown);
+            this.processGroupBox.Controls.Add(this.waitToKillAppTimeoutLabel);
+            this.processGroupBox.Controls.Add(this.msLabel);
+            this.processGroupBox.Controls.Add(this.hungNumericUpDown);
+            this.processGroupBox.Controls.Add(this.hungAppTimeoutLabel);
+            this.processGroupBox.Controls.Add(this.autoEndCheckBox);
+            this.processGroupBox.Location = new System.Drawing.Point(17, 67);
+            this.processGroupBox.Name = "processGroupBox";
+            this.processGroupBox.Size = new System.Drawing.Size(467, 142);
+            this.processGroupBox.TabIndex = 1;
+            this.processGroupBox.TabStop = false;
+            this.processGroupBox.Text = "Process";
             // 
-            // procaLabel
+            // processCautionLabel
             // 
-            this.procaLabel.AutoSize = true;
-            this.procaLabel.ForeColor = System.Drawing.Color.Red;
-            this.procaLabel.Location = new System.Drawing.Point(6, 117);
-            this.procaLabel.Name = "procaLabel";
-            this.procaLabel.Size = new System.Drawing.Size(455, 12);
-            this.procaLabel.TabIndex = 7;
-            this.procaLabel.Text = "上記の二つの値を小さくし過ぎるとWindowsが正常に起動しなくなる可能性があります（0は例外）";
+            this.processCautionLabel.AutoSize = true;
+            this.processCautionLabel.ForeColor = System.Drawing.Color.Red;
+            this.processCautionLabel.Location = new System.Drawing.Point(6, 117);
+            this.processCautionLabel.Name = "processCautionLabel";
+            this.processCautionLabel.Size = new System.Drawing.Size(455, 12);
+            this.processCautionLabel.TabIndex = 7;
+            this.processCautionLabel.Text = "上記の二つの値を小さくし過ぎるとWindowsが正常に起動しなくなる可能性があります（0は例外）";
             // 
             // msLabel2
             // 
@@ -781,7 +781,7 @@ namespace VistaCustomizer {
             this.hddTabPage.TabIndex = 1;
             this.hddTabPage.Text = "HDD";
             this.hddTabPage.UseVisualStyleBackColor = true;
-            this.hddTabPage.Click += new System.EventHandler(this.explorertTbPage_Click);
+            this.hddTabPage.Click += new System.EventHandler(this.hddTabPage_Click);
             // 
             // hddGroupBox
             // 
@@ -1091,7 +1091,7 @@ namespace VistaCustomizer {
             this.verTabPage.Controls.Add(this.infolabel);
             this.verTabPage.Controls.Add(this.copyrightLabel);
             this.verTabPage.Controls.Add(this.softnameLabel);
-            this.verTabPage.Controls.Add(this.verPctureBox);
+            this.verTabPage.Controls.Add(this.verPictureBox);
             this.verTabPage.Location = new System.Drawing.Point(4, 22);
             this.verTabPage.Name = "verTabPage";
             this.verTabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -1148,14 +1148,14 @@ namespace VistaCustomizer {
             this.softnameLabel.TabIndex = 0;
             this.softnameLabel.Text = "Vista Customizer  ver 1.05";
             // 
-            // verPctureBox
+            // verPictureBox
             // 
-            this.verPctureBox.Image = global::VistaCustomizer.Properties.Resources.package_settings;
-            this.verPctureBox.Location = new System.Drawing.Point(18, 29);
-            this.verPctureBox.Name = "verPctureBox";
-            this.verPctureBox.Size = new System.Drawing.Size(50, 50);
-            this.verPctureBox.TabIndex = 1;
-            this.verPctureBox.TabStop = false;
+            this.verPictureBox.Image = global::VistaCustomizer.Properties.Resources.package_settings;
+            this.verPictureBox.Location = new System.Drawing.Point(18, 29);
+            this.verPictureBox.Name = "verPictureBox";
+            this.verPictureBox.Size = new System.Drawing.Size(50, 50);
+            this.verPictureBox.TabIndex = 1;
+            this.verPictureBox.TabStop = false;
             // 
             // mainTabControl
             // 
@@ -1412,7 +1412,7 @@ namespace VistaCustomizer {
             // startupControl
             // 
             this.startupControl.Controls.Add(this.localTabPage);
-            this.startupControl.Controls.Add(this.urrentTabPage);
+            this.startupControl.Controls.Add(this.currentTabPage);
             this.startupControl.Location = new System.Drawing.Point(3, 2);
             this.startupControl.Name = "startupControl";
             this.startupControl.SelectedIndex = 0;
@@ -1551,23 +1551,23 @@ namespace VistaCustomizer {
             this.pathcolumnHeader.Text = "Path";
             this.pathcolumnHeader.Width = 356;
             // 
-            // urrentTabPage
+            // currentTabPage
             // 
-            this.urrentTabPage.Controls.Add(this.currentreglabel);
-            this.urrentTabPage.Controls.Add(this.currenttmplabel);
-            this.urrentTabPage.Controls.Add(this.currenttmpcommandLink);
-            this.urrentTabPage.Controls.Add(this.currenttmplistView);
-            this.urrentTabPage.Controls.Add(this.currentRestoreButton);
-            this.urrentTabPage.Controls.Add(this.currentDelButton);
-            this.urrentTabPage.Controls.Add(this.currentdelcommandLink);
-            this.urrentTabPage.Controls.Add(this.currentreglistView);
-            this.urrentTabPage.Location = new System.Drawing.Point(4, 22);
-            this.urrentTabPage.Name = "urrentTabPage";
-            this.urrentTabPage.Padding = new System.Windows.Forms.Padding(3);
-            this.urrentTabPage.Size = new System.Drawing.Size(503, 393);
-            this.urrentTabPage.TabIndex = 1;
-            this.urrentTabPage.Text = "起動時に実行（このユーザーのみ）";
-            this.urrentTabPage.UseVisualStyleBackColor = true;
+            this.currentTabPage.Controls.Add(this.currentreglabel);
+            this.currentTabPage.Controls.Add(this.currenttmplabel);
+            this.currentTabPage.Controls.Add(this.currenttmpcommandLink);
+            this.currentTabPage.Controls.Add(this.currenttmplistView);
+            this.currentTabPage.Controls.Add(this.currentRestoreButton);
+            this.currentTabPage.Controls.Add(this.currentDelButton);
+            this.currentTabPage.Controls.Add(this.currentdelcommandLink);
+            this.currentTabPage.Controls.Add(this.currentreglistView);
+            this.currentTabPage.Location = new System.Drawing.Point(4, 22);
+            this.currentTabPage.Name = "currentTabPage";
+            this.currentTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.currentTabPage.Size = new System.Drawing.Size(503, 393);
+            this.currentTabPage.TabIndex = 1;
+            this.currentTabPage.Text = "起動時に実行（このユーザーのみ）";
+            this.currentTabPage.UseVisualStyleBackColor = true;
             // 
             // currentreglabel
             // 
@@ -1975,20 +1975,20 @@ namespace VistaCustomizer {
             this.toolLinkLabel.Text = "Tool";
             this.toolLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.toolLinkLabel_LinkClicked);
             // 
-            // resetlinkLabel
+            // restoreLinkLabel
             // 
-            this.resetlinkLabel.ActiveLinkColor = System.Drawing.Color.White;
-            this.resetlinkLabel.AutoSize = true;
-            this.resetlinkLabel.BackColor = System.Drawing.Color.Transparent;
-            this.resetlinkLabel.Font = new System.Drawing.Font("メイリオ", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.resetlinkLabel.LinkColor = System.Drawing.Color.White;
-            this.resetlinkLabel.Location = new System.Drawing.Point(27, 269);
-            this.resetlinkLabel.Name = "resetlinkLabel";
-            this.resetlinkLabel.Size = new System.Drawing.Size(70, 24);
-            this.resetlinkLabel.TabIndex = 24;
-            this.resetlinkLabel.TabStop = true;
-            this.resetlinkLabel.Text = "Restore";
-            this.resetlinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.resetlinkLabel_LinkClicked);
+            this.restoreLinkLabel.ActiveLinkColor = System.Drawing.Color.White;
+            this.restoreLinkLabel.AutoSize = true;
+            this.restoreLinkLabel.BackColor = System.Drawing.Color.Transparent;
+            this.restoreLinkLabel.Font = new System.Drawing.Font("メイリオ", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.restoreLinkLabel.LinkColor = System.Drawing.Color.White;
+            this.restoreLinkLabel.Location = new System.Drawing.Point(27, 269);
+            this.restoreLinkLabel.Name = "restoreLinkLabel";
+            this.restoreLinkLabel.Size = new System.Drawing.Size(70, 24);
+            this.restoreLinkLabel.TabIndex = 24;
+            this.restoreLinkLabel.TabStop = true;
+            this.restoreLinkLabel.Text = "Restore";
+            this.restoreLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.restoreLinkLabel_LinkClicked);
             // 
             // backpictureBox
             // 
@@ -2005,7 +2005,7 @@ namespace VistaCustomizer {
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(644, 466);
-            this.Controls.Add(this.resetlinkLabel);
+            this.Controls.Add(this.restoreLinkLabel);
             this.Controls.Add(this.toolLinkLabel);
             this.Controls.Add(this.startLinkLabel);
             this.Controls.Add(this.vistaLinkLabel);
@@ -2026,8 +2026,8 @@ namespace VistaCustomizer {
             this.sysTabPage1.ResumeLayout(false);
             this.monitorGroupBox.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.terPictureBox)).EndInit();
-            this.proGgroupBox.ResumeLayout(false);
-            this.proGgroupBox.PerformLayout();
+            this.processGroupBox.ResumeLayout(false);
+            this.processGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.shutNumericUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hungNumericUpDown)).EndInit();
             this.powertabPage.ResumeLayout(false);
@@ -2057,7 +2057,7 @@ namespace VistaCustomizer {
             ((System.ComponentModel.ISupportInitialize)(this.pcPictureBox)).EndInit();
             this.verTabPage.ResumeLayout(false);
             this.verTabPage.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.verPctureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.verPictureBox)).EndInit();
             this.mainTabControl.ResumeLayout(false);
             this.vistaTabPage.ResumeLayout(false);
             this.vistaTabControl.ResumeLayout(false);
@@ -2074,8 +2074,8 @@ namespace VistaCustomizer {
             this.startupControl.ResumeLayout(false);
             this.localTabPage.ResumeLayout(false);
             this.localTabPage.PerformLayout();
-            this.urrentTabPage.ResumeLayout(false);
-            this.urrentTabPage.PerformLayout();
+            this.currentTabPage.ResumeLayout(false);
+            this.currentTabPage.PerformLayout();
             this.toolTabPage.ResumeLayout(false);
             this.toolTabControl.ResumeLayout(false);
             this.toolTabPage1.ResumeLayout(false);
@@ -2131,7 +2131,7 @@ namespace VistaCustomizer {
         private System.Windows.Forms.Label ioBufLabel;
         private System.Windows.Forms.Label byteLabel;
         private System.Windows.Forms.Label softnameLabel;
-        private System.Windows.Forms.PictureBox verPctureBox;
+        private System.Windows.Forms.PictureBox verPictureBox;
         private System.Windows.Forms.TabPage toolTabPage;
         private System.Windows.Forms.TabControl toolTabControl;
         private System.Windows.Forms.TabPage toolTabPage1;
@@ -2152,7 +2152,7 @@ namespace VistaCustomizer {
         private System.Windows.Forms.CheckBox win31checkBox;
         private System.Windows.Forms.Label mftlabel;
         private System.Windows.Forms.NumericUpDown mftNumericUpDown;
-        private System.Windows.Forms.GroupBox proGgroupBox;
+        private System.Windows.Forms.GroupBox processGroupBox;
         private System.Windows.Forms.CheckBox autoEndCheckBox;
         private CommandLink cancelCommandLink2;
         private CommandLink applyCommandLink2;
@@ -2163,7 +2163,7 @@ namespace VistaCustomizer {
         private System.Windows.Forms.Label waitToKillAppTimeoutLabel;
         private System.Windows.Forms.NumericUpDown shutNumericUpDown;
         private System.Windows.Forms.Label msLabel2;
-        private System.Windows.Forms.Label procaLabel;
+        private System.Windows.Forms.Label processCautionLabel;
         private CommandLink msconfigCommandLink;
         private CommandLink resetCommandLink;
         private System.Windows.Forms.TabPage restoreTabPage;
@@ -2208,7 +2208,7 @@ namespace VistaCustomizer {
         private System.Windows.Forms.TabPage startTabPage;
         private System.Windows.Forms.TabControl startupControl;
         private System.Windows.Forms.TabPage localTabPage;
-        private System.Windows.Forms.TabPage urrentTabPage;
+        private System.Windows.Forms.TabPage currentTabPage;
         private System.Windows.Forms.ListView localListView;
         private System.Windows.Forms.ColumnHeader namecolumnHeader;
         private System.Windows.Forms.ColumnHeader pathcolumnHeader;
@@ -2254,7 +2254,7 @@ namespace VistaCustomizer {
         private System.Windows.Forms.LinkLabel vistaLinkLabel;
         private System.Windows.Forms.LinkLabel startLinkLabel;
         private System.Windows.Forms.LinkLabel toolLinkLabel;
-        private System.Windows.Forms.LinkLabel resetlinkLabel;
+        private System.Windows.Forms.LinkLabel restoreLinkLabel;
         private System.Windows.Forms.PictureBox backpictureBox;
     }
 }

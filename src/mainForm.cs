@@ -47,8 +47,8 @@ namespace VistaCustomizer {
             // coordinates by subtracting the box's offset: Main at (27,69) with the box at (0,47)
             // becomes (27,22).
             this.mainLinkLabel.Location = new Point(mainLinkLabel.Left - backpictureBox.Left, mainLinkLabel.Top - backpictureBox.Top);
-            this.resetlinkLabel.Parent = this.backpictureBox;
-            this.resetlinkLabel.Location = new Point(resetlinkLabel.Left - backpictureBox.Left, resetlinkLabel.Top - backpictureBox.Top);
+            this.restoreLinkLabel.Parent = this.backpictureBox;
+            this.restoreLinkLabel.Location = new Point(restoreLinkLabel.Left - backpictureBox.Left, restoreLinkLabel.Top - backpictureBox.Top);
             this.toolLinkLabel.Parent = this.backpictureBox;
             this.toolLinkLabel.Location = new Point(toolLinkLabel.Left - backpictureBox.Left, toolLinkLabel.Top - backpictureBox.Top);
             this.startLinkLabel.Parent = this.backpictureBox;
@@ -440,7 +440,7 @@ namespace VistaCustomizer {
         }
 
         //HDDタブ
-        private void explorertTbPage_Click(object sender, EventArgs e) {
+        private void hddTabPage_Click(object sender, EventArgs e) {
 
         }
 
@@ -1056,7 +1056,7 @@ namespace VistaCustomizer {
             this.mainTabControl.SelectTab(5);
         }
 
-        private void resetlinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+        private void restoreLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
             this.mainTabControl.SelectTab(6);
         }
 

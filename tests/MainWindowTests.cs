@@ -48,7 +48,7 @@ namespace VistaCustomizer.Tests {
         [Test]
         public void EachLinkOpensItsTab() {
             Open();
-            string[] links = { "mainLinkLabel", "performanceLinkLabel", "systemLinkLabel", "vistaLinkLabel", "startLinkLabel", "toolLinkLabel", "resetlinkLabel" };
+            string[] links = { "mainLinkLabel", "performanceLinkLabel", "systemLinkLabel", "vistaLinkLabel", "startLinkLabel", "toolLinkLabel", "restoreLinkLabel" };
             string[] pages = { "sysInfoTabPage", "perTabPage", "SystemTabPage", "vistaTabPage", "startTabPage", "toolTabPage", "restoreTabPage" };
             TabControl tabs = Get<TabControl>("mainTabControl");
             MethodInfo onLinkClicked = typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
