@@ -22,8 +22,7 @@ namespace VistaCustomizer
 
     public ShieldButton()
     {
-      OperatingSystem os = Environment.OSVersion;
-      ver = os.Version.Major;
+      ver = Environment.OSVersion.Version.Major;
 
       if (ver == 6)
       {
@@ -59,8 +58,7 @@ namespace VistaCustomizer
 
     public NoteButton()
     {
-      OperatingSystem os = Environment.OSVersion;
-      ver = os.Version.Major;
+      ver = Environment.OSVersion.Version.Major;
 
       if (ver == 6)
       {

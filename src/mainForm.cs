@@ -78,7 +78,6 @@ namespace VistaCustomizer {
             // yields an empty list. Opening LocalMachine keys this way needs write access to that
             // hive.
             RegistryKey regkey = Registry.LocalMachine.CreateSubKey(lpath);
-            RegistryKey tmpKey;
 
             ListViewItem item;
 
@@ -87,19 +86,16 @@ namespace VistaCustomizer {
             //-----------------------
             string[] Names = regkey.GetValueNames();
             foreach (string name in Names) {
-                tmpKey = Registry.LocalMachine.CreateSubKey(lpath);
                 // A value removed between listing and reading comes back as "none".
-                string path = (string)tmpKey.GetValue(name,"none");
-                tmpKey.Close();
+                string path = (string)regkey.GetValue(name, "none");
 
                 item = new ListViewItem();
                 item.Text = name;
                 item.SubItems.Add(path);
-                // The path is also stored in the first subitem's Name. The SelectedIndexChanged
-                // handlers read selectedPath from there, not from the visible Path column.
+                // The path is also stored in the first subitem's Name. The move buttons and the
+                // SelectedIndexChanged handlers read it from there, not from the visible Path column.
                 item.SubItems[0].Name = path;
                 this.localListView.Items.Add(item);
-                tmpKey.Close();
             }
             regkey.Close();
 
@@ -109,9 +105,7 @@ namespace VistaCustomizer {
             regkey = Registry.LocalMachine.CreateSubKey(lspath);
             Names = regkey.GetValueNames();
             foreach (string name in Names) {
-                tmpKey = Registry.LocalMachine.CreateSubKey(lspath);
-                string path = (string)tmpKey.GetValue(name, "none");
-                tmpKey.Close();
+                string path = (string)regkey.GetValue(name, "none");
 
 
                 item = new ListViewItem();
@@ -119,7 +113,6 @@ namespace VistaCustomizer {
                 item.SubItems.Add(path);
                 item.SubItems[0].Name = path;
                 this.localtmplistView.Items.Add(item);
-                tmpKey.Close();
             }
             regkey.Close();
             //-----------------------
@@ -128,16 +121,13 @@ namespace VistaCustomizer {
             regkey = Registry.CurrentUser.CreateSubKey(cpath);
             Names = regkey.GetValueNames();
             foreach (string name in Names) {
-                tmpKey = Registry.CurrentUser.CreateSubKey(cpath);
-                string path = (string)tmpKey.GetValue(name, "none");
-                tmpKey.Close();
+                string path = (string)regkey.GetValue(name, "none");
 
                 item = new ListViewItem();
                 item.Text = name;
                 item.SubItems.Add(path);
                 item.SubItems[0].Name = path;
                 this.currentreglistView.Items.Add(item);
-                tmpKey.Close();
             }
             regkey.Close();
             // Entries parked for the current user are kept under LocalMachine, beside
@@ -145,16 +135,13 @@ namespace VistaCustomizer {
             regkey = Registry.LocalMachine.CreateSubKey(cspath);
             Names = regkey.GetValueNames();
             foreach (string name in Names) {
-                tmpKey = Registry.LocalMachine.CreateSubKey(cspath);
-                string path = (string)tmpKey.GetValue(name, "none");
-                tmpKey.Close();
+                string path = (string)regkey.GetValue(name, "none");
 
                 item = new ListViewItem();
                 item.Text = name;
                 item.SubItems.Add(path);
                 item.SubItems[0].Name = path;
                 this.currenttmplistView.Items.Add(item);
-                tmpKey.Close();
             }
             regkey.Close();
             // HeaderSize sizes each column to fit both its header and its contents.
@@ -188,7 +175,7 @@ namespace VistaCustomizer {
             }
 
             //VistaXPを判断
-            if (int.Parse(System.Environment.OSVersion.Version.Major.ToString()) == 6) {
+            if (System.Environment.OSVersion.Version.Major == 6) {
                 this.isVista = true;
             }
 
@@ -198,7 +185,7 @@ namespace VistaCustomizer {
                 this.cpuNameTextBox.Text = wmi["Name"].ToString();
                 // MaxClockSpeed is in MHz, and dividing by 1000d gives e.g. 2660 → "2.66GHz". With
                 // several processor instances, the last one's name and speed are shown.
-                this.clockTextBox.Text = (double)(int.Parse(wmi["MaxClockSpeed"].ToString()) / 1000d) + "GHz";
+                this.clockTextBox.Text = int.Parse(wmi["MaxClockSpeed"].ToString()) / 1000d + "GHz";
             }
            winKey key = new winKey();
             serialTextBox.Text = key.ProductID;
@@ -242,8 +229,8 @@ namespace VistaCustomizer {
             // Minimum..Maximum. The designer limits are 0..int.MaxValue for the I/O and pool
             // sizes, 0..4 for the MFT box, 0..20000 for the two timeouts and 0..2 for the prompt
             // box. A stored value beyond them stops setControlData at that assignment.
-            this.iobufNumericUpDown.Value = (Decimal)Winreg.IoPageLockLimit.data;
-            this.poolNumericUpDown.Value = (Decimal)Winreg.NonPagedPoolSize.data;
+            this.iobufNumericUpDown.Value = Winreg.IoPageLockLimit.data;
+            this.poolNumericUpDown.Value = Winreg.NonPagedPoolSize.data;
 
             if (Winreg.NtfsDisable8dot3NameCreation.data == 1) {
                 this.ntfsNameCheckBox.Checked = true;
@@ -271,7 +258,7 @@ namespace VistaCustomizer {
                 this.win31checkBox.Checked = false;
             }
 
-            this.mftNumericUpDown.Value = (Decimal)Winreg.NtfsMftZoneReservation.data;
+            this.mftNumericUpDown.Value = Winreg.NtfsMftZoneReservation.data;
 
             if (Winreg.AutoEndTasks.data == 1) {
                 this.autoEndCheckBox.Checked = true;
@@ -298,8 +285,8 @@ namespace VistaCustomizer {
                 this.secCheckcheckBox.Checked = false;
             }
 
-            hungNumericUpDown.Value = (Decimal)Winreg.HungAppTimeout.data;
-            shutNumericUpDown.Value = (Decimal)Winreg.WaitToKillAppTimeout.data;
+            hungNumericUpDown.Value = Winreg.HungAppTimeout.data;
+            shutNumericUpDown.Value = Winreg.WaitToKillAppTimeout.data;
 
             if (Winreg.AnimationsShiftKey.data == 1) {
                 this.slowAnimeCheckBox.Checked = true;
@@ -343,7 +330,7 @@ namespace VistaCustomizer {
             }
 
 
-            this.promptnumericUpDown.Value = (Decimal)Winreg.ConsentPromptBehaviorAdmin.data;
+            this.promptnumericUpDown.Value = Winreg.ConsentPromptBehaviorAdmin.data;
         }
 
 
