@@ -1481,7 +1481,6 @@ namespace VistaCustomizer {
             this.localtmplistView.TabIndex = 2;
             this.localtmplistView.UseCompatibleStateImageBehavior = false;
             this.localtmplistView.View = System.Windows.Forms.View.Details;
-            this.localtmplistView.SelectedIndexChanged += new System.EventHandler(this.localtmplistView_SelectedIndexChanged);
             this.localtmplistView.DoubleClick += new System.EventHandler(this.localtmplistView_DoubleClick);
             // 
             // tmpNamecolumnHeader
@@ -1538,7 +1537,6 @@ namespace VistaCustomizer {
             this.localListView.TabIndex = 3;
             this.localListView.UseCompatibleStateImageBehavior = false;
             this.localListView.View = System.Windows.Forms.View.Details;
-            this.localListView.SelectedIndexChanged += new System.EventHandler(this.localListView_SelectedIndexChanged);
             this.localListView.DoubleClick += new System.EventHandler(this.localListView_DoubleClick);
             // 
             // namecolumnHeader
@@ -1613,7 +1611,6 @@ namespace VistaCustomizer {
             this.currenttmplistView.TabIndex = 10;
             this.currenttmplistView.UseCompatibleStateImageBehavior = false;
             this.currenttmplistView.View = System.Windows.Forms.View.Details;
-            this.currenttmplistView.SelectedIndexChanged += new System.EventHandler(this.currenttmplistView_SelectedIndexChanged);
             this.currenttmplistView.DoubleClick += new System.EventHandler(this.currenttmplistView_DoubleClick);
             // 
             // columnHeader1
@@ -1670,7 +1667,6 @@ namespace VistaCustomizer {
             this.currentreglistView.TabIndex = 11;
             this.currentreglistView.UseCompatibleStateImageBehavior = false;
             this.currentreglistView.View = System.Windows.Forms.View.Details;
-            this.currentreglistView.SelectedIndexChanged += new System.EventHandler(this.currentreglistView_SelectedIndexChanged);
             this.currentreglistView.DoubleClick += new System.EventHandler(this.currentreglistView_DoubleClick);
             // 
             // columnHeader3

@@ -92,8 +92,8 @@ namespace VistaCustomizer {
                 item = new ListViewItem();
                 item.Text = name;
                 item.SubItems.Add(path);
-                // The path is also stored in the first subitem's Name. The move buttons and the
-                // SelectedIndexChanged handlers read it from there, not from the visible Path column.
+                // The path is also stored in the first subitem's Name. The move buttons read it
+                // from there, not from the visible Path column.
                 item.SubItems[0].Name = path;
                 this.localListView.Items.Add(item);
             }
@@ -739,26 +739,6 @@ namespace VistaCustomizer {
                 MessageBox.Show(ex.Message);
             }
         }
-        private string selectedPath;//ファイルのパス
-        private string selectedName;//ファイル名
-        /// <summary>
-        /// All four lists write the same two fields, and only when a row is selected. Clearing a
-        /// selection leaves the previous values in place.
-        /// </summary>
-        private void localListView_SelectedIndexChanged(object sender, EventArgs e) {
-            if (this.localListView.SelectedItems.Count>0) {
-            this.selectedName = this.localListView.SelectedItems[0].Text;
-            this.selectedPath = this.localListView.SelectedItems[0].SubItems[0].Name;
-            }
-        }
-
-        private void localtmplistView_SelectedIndexChanged(object sender, EventArgs e) {
-            if (this.localtmplistView.SelectedItems.Count>0) {
-                this.selectedName = this.localtmplistView.SelectedItems[0].Text;
-                this.selectedPath = this.localtmplistView.SelectedItems[0].SubItems[0].Name;
-            }
-        }
-
         /// <summary>
         /// This deletes the Run value outright; unlike the down-arrow button, nothing is parked for
         /// later restore.
@@ -795,20 +775,6 @@ namespace VistaCustomizer {
                 }
             } catch (Exception ex) {
                 Console.WriteLine(ex.Message);
-            }
-        }
-
-        private void currentreglistView_SelectedIndexChanged(object sender, EventArgs e) {
-            if (this.currentreglistView.SelectedItems.Count > 0) {
-                this.selectedName = this.currentreglistView.SelectedItems[0].Text;
-                this.selectedPath = this.currentreglistView.SelectedItems[0].SubItems[0].Name;
-            }
-        }
-
-        private void currenttmplistView_SelectedIndexChanged(object sender, EventArgs e) {
-            if (this.currenttmplistView.SelectedItems.Count > 0) {
-                this.selectedName = this.currenttmplistView.SelectedItems[0].Text;
-                this.selectedPath = this.currenttmplistView.SelectedItems[0].SubItems[0].Name;
             }
         }
 
